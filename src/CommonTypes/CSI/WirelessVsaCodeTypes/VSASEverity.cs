@@ -1,0 +1,13 @@
+namespace IXVEVO.CommonTypes.CSI
+{
+    public enum VSASeverity
+    {
+        Fatal = 0,
+        Error,
+        StrictWarning,
+        Warning,
+        Info,
+        Debug,
+        Unknown
+    }
+}

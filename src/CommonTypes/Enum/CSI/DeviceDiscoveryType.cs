@@ -1,0 +1,9 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum DeviceDiscoveryType {
+        IPv4Address,
+        IPv6Address,
+        Hostname,
+        HardwareAddress,
+        All
+    }
+}

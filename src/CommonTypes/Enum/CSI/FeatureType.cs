@@ -1,0 +1,7 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum FeatureType {
+        Executable,
+        Installable,
+        Disabled
+    }
+}

@@ -1,0 +1,9 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum PostInstallExecutableType {
+        SetAsDefault,
+        PrintTestPage,
+        RegisterProduct,
+        UpdateFirmware,
+        FaxSetupWizard
+    }
+}

@@ -1,0 +1,8 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum ShortcutDestinationType {
+        Startup,
+        ProgramsHp,
+        ProgramsHpCsi,
+        Desktop
+    }
+}

@@ -1,0 +1,7 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum SystemArchitectureType {
+        ThirtyTwoBit,
+        SixtyFourBit,
+        UnsupportedError
+    }
+}

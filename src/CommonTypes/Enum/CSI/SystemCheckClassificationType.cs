@@ -1,0 +1,12 @@
+namespace IXVEVO.CommonTypes.CSI {
+    public enum SystemCheckClassificationType {
+        SystemEnvirnoment,
+        HardDisk,
+        CPU,
+        Memory,
+        Display,
+        USB,
+        Network,
+        SoftwareCompatibility
+    }
+}
